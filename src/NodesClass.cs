@@ -1,0 +1,43 @@
+namespace ComctlLib
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    /// The CoClass NodesClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("0713E8C0-850A-101B-AFC0-4210102A8DA7")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class NodesClass : Nodes, INodes, IEnumerable
+    {
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Node Add([In, MarshalAs(UnmanagedType.Struct), Optional] ref object Relative, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Relationship, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Key, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Text, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Image, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object SelectedImage);
+        
+        [DispId(3)]
+        public virtual extern void Clear();
+        
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Node get_Item([In, MarshalAs(UnmanagedType.Struct)] ref object Index);
+        
+        [DispId(4)]
+        public virtual extern void set_Item([In, MarshalAs(UnmanagedType.Struct)] ref object Index, [In, MarshalAs(UnmanagedType.Interface)] Node ppNode);
+        
+        [DispId(5)]
+        public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] ref object Index);
+        
+        // The virtual method defined in the IEnumerable interface (System.Collections).
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
+            "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
+            "a")]
+        public virtual extern IEnumerator GetEnumerator();
+    }
+}
