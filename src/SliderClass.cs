@@ -1,6 +1,7 @@
 namespace ComctlLib
 {
     using System;
+    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using stdole;

@@ -1,0 +1,11 @@
+namespace ComctlLib
+{
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComVisible(false)]
+    public interface IProgressBarEvents_Event
+    {
+    }
+}

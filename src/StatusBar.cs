@@ -1,0 +1,13 @@
+namespace ComctlLib
+{
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport()]
+    [Guid("A8E28011-4F2C-44F3-84A0-A52EDD6E61F5")]
+    [CoClass(typeof(StatusBarClass))]
+    public interface StatusBar : IStatusBar, IStatusBarEvents_Event
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace ComctlLib
+{
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport()]
+    [Guid("A8E28011-4F2C-44F3-84A0-A52EDD6E61F5")]
+    [CoClass(typeof(StatusBar3Class))]
+    public interface StatusBar3 : IStatusBar, IStatusBarEvents_Event
+    {
+    }
+}
