@@ -2,6 +2,7 @@ namespace ComctlLib
 {
     using System;
     using System.Collections;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     
@@ -18,19 +19,24 @@ namespace ComctlLib
         
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern Node Add([In, MarshalAs(UnmanagedType.Struct), Optional] ref object Relative, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Relationship, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Key, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Text, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object Image, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object SelectedImage);
         
         [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Clear();
         
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern Node get_Item([In, MarshalAs(UnmanagedType.Struct)] ref object Index);
         
         [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void set_Item([In, MarshalAs(UnmanagedType.Struct)] ref object Index, [In, MarshalAs(UnmanagedType.Interface)] Node ppNode);
         
         [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] ref object Index);
         
         // The virtual method defined in the IEnumerable interface (System.Collections).
@@ -38,6 +44,7 @@ namespace ComctlLib
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern IEnumerator GetEnumerator();
     }
 }

@@ -2,6 +2,7 @@ namespace ComctlLib
 {
     using System;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using stdole;
@@ -19,6 +20,7 @@ namespace ComctlLib
     {
         
         [DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void let_Picture([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] IPictureDisp ppPicture);
     }
 }

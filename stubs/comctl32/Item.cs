@@ -1,0 +1,13 @@
+// Part of the COMCTL32.OCX stand-in: what a panel and a node hold in common.
+namespace Comctl32
+{
+    
+    
+    public abstract class Item
+    {
+        
+        internal string Key;
+        
+        internal string Text;
+    }
+}
