@@ -16,7 +16,7 @@ namespace ComctlLib
         [DispId(1552)]
         void OLEDrag();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-552)]
         void AboutBox();
     }

@@ -22,7 +22,7 @@ namespace ComctlLib
         void ClearSel();
         
         [PreserveSig()]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-551)]
         void DoClick();
         
@@ -30,7 +30,7 @@ namespace ComctlLib
         void OLEDrag();
         
         [PreserveSig()]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-552)]
         void AboutBox();
     }

@@ -40,7 +40,7 @@ namespace ComctlLib
         public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] ref object Index);
         
         // The virtual method defined in the IEnumerable interface (System.Collections).
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +

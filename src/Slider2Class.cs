@@ -31,7 +31,7 @@ namespace ComctlLib
         public virtual extern void ClearSel();
         
         [PreserveSig()]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-551)]
         public virtual extern void DoClick();
         
@@ -39,7 +39,7 @@ namespace ComctlLib
         public virtual extern void OLEDrag();
         
         [PreserveSig()]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-552)]
         public virtual extern void AboutBox();
     }

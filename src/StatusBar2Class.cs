@@ -26,7 +26,7 @@ namespace ComctlLib
         [DispId(1552)]
         public virtual extern void OLEDrag();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-552)]
         public virtual extern void AboutBox();
     }
